@@ -1,0 +1,6 @@
+namespace HostServices
+   {
+    public enum DrawingOperationMode
+        {
+        }
+    }
