@@ -23,7 +23,7 @@ namespace solvoNo
         {
         public bririzoLib.MsrmntsCalcMode CalcMode { get; set; }
         
-        public System.Guid DrawingId { get; set; }
+        public Guid DrawingId { get; set; }
         public Guid SheetId { get; set; }
 
         public vdDocument Doc { get; set; }
